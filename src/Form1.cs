@@ -1,18 +1,42 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.Net.Sockets;
+using System.ServiceModel;
 using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
 using Fleck2;
+using Optomany.Terminal.Integration;
+using Optomany.Terminal.Integration.TransactionManager;
+using RalraTix.ValdavexPublishService;
+using RalraTix.ValdavexService;
 
 namespace RalraTix
 {
-    public class Form1 : Form
+    // Callbacks arrive on the service's threads and are handed to the UI thread with BeginInvoke.
+    [CallbackBehavior(UseSynchronizationContext = false)]
+    public class Form1 : Form, IPublisherCallback
     {
+        //The callback operations that the form acts on, subscribed to by name
+        static readonly string[] SubscribedEvents = { "OnStatusChanged", "OnTransactionManagerChanged" };
+
         LogFile logFile;
         LicencePermissions licencePermissions;
         Currencies currencies;
         FormLogUploadOptions formLogUploadOptions;
         WebSocketServer tillServer;
+        StandardIntegrationServiceClient integrationClient;
+        DuplexChannelFactory<IPublisher> publisherFactory;
+        IPublisher publisher;
+        CoreProcessorStatus coreStatus = CoreProcessorStatus.NotSet;
+        XmlSerializer transactionRequestSerializer = new XmlSerializer(typeof(TransactionRequest));
+        XmlSerializer cancelRequestSerializer = new XmlSerializer(typeof(CancelRequest));
+        IWebSocketConnection till;                  //The till that connected or sent the last request
+        string strTransactionId;                    //The transaction in progress on the terminal
+        Currency transactionCurrency;
 
         private MenuStrip menuStrip1;
         private ToolStripMenuItem exitMenuItem;
@@ -42,15 +66,243 @@ namespace RalraTix
             tillServer.Start(socket =>
             {
                 // The socket's handlers run on its own threads: everything is done on the UI thread.
-                socket.OnOpen = () => BeginInvoke((Action)(() => logFile.addEntry("Till connected")));
+                socket.OnOpen = () => BeginInvoke((Action)(() => { till = socket; logFile.addEntry("Till connected"); }));
                 socket.OnClose = () => BeginInvoke((Action)(() => logFile.addEntry("Till disconnected")));
+                socket.OnMessage = message => BeginInvoke((Action)(() => OnTillMessage(socket, message)));
             });
+            ConnectToTerminal();
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Subscribe to the terminal software's events and show its status
+        void ConnectToTerminal()
+        {
+            integrationClient = new StandardIntegrationServiceClient();
+            publisherFactory = new DuplexChannelFactory<IPublisher>(new InstanceContext(this), "ValdavexPublishService");
+            try
+            {
+                publisher = publisherFactory.CreateChannel();
+                foreach (string strEvent in SubscribedEvents) publisher.Subscribe(strEvent);
+                ShowCoreStatus(integrationClient.RetrieveStatus());
+            }
+            catch (Exception e) when (e is EndpointNotFoundException || e is SocketException)   //SocketException under mono
+            {
+                logFile.addEntry("Terminal software not found: " + e.Message);
+                labelStatus.Text = LanguageTexts.Get(LanguageIDs.EndpointNotFound);
+            }
+        }
+
+        void DisconnectFromTerminal()
+        {
+            try
+            {
+                foreach (string strEvent in SubscribedEvents) publisher.Unsubscribe(strEvent);
+                publisherFactory.Close();
+                integrationClient.ChannelFactory.Close();
+            }
+            catch (Exception e)
+            {
+                //Not connected, or the terminal software has gone. The factories are closed rather than
+                //the client, whose Close and Abort would first try to connect under mono.
+                Debug.WriteLine(e.Message);
+                publisherFactory.Abort();
+                integrationClient.ChannelFactory.Abort();
+            }
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
+            DisconnectFromTerminal();
             tillServer.Dispose();
             logFile.endLogging();
+        }
+
+        void ShowCoreStatus(int nStatus)
+        {
+            coreStatus = (CoreProcessorStatus)nStatus;
+            labelStatus.Text = coreStatus.ToString();
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Read a request from the till. Every failure ends the request with a result.
+        void OnTillMessage(IWebSocketConnection socket, string strMessage)
+        {
+            till = socket;
+            logFile.addEntry("From till: " + strMessage);
+            try
+            {
+                using (XmlReader reader = XmlReader.Create(new StringReader(strMessage)))
+                {
+                    if (transactionRequestSerializer.CanDeserialize(reader)) CheckLicence((TransactionRequest)transactionRequestSerializer.Deserialize(reader));
+                    else if (cancelRequestSerializer.CanDeserialize(reader)) CancelTransaction();
+                    else SendResult(PaymentCompletionReason.NotSet, "", LanguageTexts.Get(LanguageIDs.TransactionFailReason) + " not a request");
+                }
+            }
+            catch (Exception e)
+            {
+                SendResult(PaymentCompletionReason.NotSet, "", LanguageTexts.Get(LanguageIDs.TransactionFailReason) + " " + e.Message);
+            }
+        }
+
+        void CheckLicence(TransactionRequest request)
+        {
+            if (licencePermissions.HasExpired()) licencePermissions.UpdateFromInternet();
+            if (licencePermissions.IsAllowed(request.Licence, request.VersionID, request.Country)) StartTransaction(request);
+            else SendResult(PaymentCompletionReason.NotSet, "", "Licence " + request.Licence + " is not permitted");
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Start the till's transaction on the terminal, once the till's licence has been checked
+        internal void StartTransaction(TransactionRequest request)
+        {
+            if (coreStatus != CoreProcessorStatus.Available)
+            {
+                SendResult(PaymentCompletionReason.NotSet, "", LanguageTexts.Get(LanguageIDs.ErrorCoreNotAvailable));
+                return;
+            }
+            transactionCurrency = currencies.GetCurrencyByCountry(request.Country);
+            TransactionDetails details = new TransactionDetails();
+            details.AuthorizationType = (int)request.AuthorizationType;
+            details.CurrencyCode = transactionCurrency.isoCode;
+            details.AmountDetails = new AmountDetails() { Amount = request.Amount, CashbackAmount = request.Cashback };
+            details.CardAcceptorReference = request.Reference;
+            try
+            {
+                strTransactionId = integrationClient.StartTransaction(details).ToString();
+                logFile.addEntry("Started transaction " + strTransactionId);
+            }
+            catch (FaultException<IntegrationRequestDataValidationError> fault)
+            {
+                SendResult(PaymentCompletionReason.NotSet, "", ErrorText(fault.Detail.ErrorCode));
+            }
+        }
+
+        void CancelTransaction()
+        {
+            if (strTransactionId == null) logFile.addEntry("No transaction to cancel");
+            else integrationClient.CancelTransaction(strTransactionId, new CancelTransactionDetails());
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Tell the till and the status label of each change of the transaction, and its result when complete
+        void ShowTransactionManager(Manager transactionManager)
+        {
+            TransactionStatus status = new TransactionStatus();
+            status.TransactionManagerStatus = (TransactionManagerStatus)transactionManager.Status;
+            status.StatusReasonCode = (StatusReasonCode)transactionManager.StatusReasonCode;
+            //The reasons and the texts are numbered differently, so they are matched by name
+            status.Text = LanguageTexts.GetByName(status.StatusReasonCode.ToString()) ?? LanguageTexts.Get(LanguageIDs.Processing);
+            labelStatus.Text = status.Text;
+            SendToTill(status);
+            if (status.TransactionManagerStatus == TransactionManagerStatus.Complete && strTransactionId != null) SendPaymentResult();
+        }
+
+        void SendPaymentResult()
+        {
+            Payment payment = integrationClient.RetrieveTransaction(strTransactionId).Payments[0];
+            strTransactionId = null;
+            PaymentCompletionReason reason = (PaymentCompletionReason)payment.CompletionReason;
+            LanguageIDs textID;
+            switch (reason)
+            {
+                case PaymentCompletionReason.Authorized: textID = LanguageIDs.Authorised; break;
+                case PaymentCompletionReason.Declined: textID = LanguageIDs.Declined; break;
+                case PaymentCompletionReason.Void: textID = LanguageIDs.Void; break;
+                case PaymentCompletionReason.Canceled: textID = LanguageIDs.Canceled; break;
+                default: textID = LanguageIDs.TransactionFailReason; break;
+            }
+            SendResult(reason, currencies.formatValueByCurrency(payment.AmountDetails.Amount, transactionCurrency), LanguageTexts.Get(textID));
+        }
+
+        void SendResult(PaymentCompletionReason reason, string strAmount, string strText)
+        {
+            SendToTill(new TransactionResult() { PaymentCompletionReason = reason, Amount = strAmount, Text = strText });
+        }
+
+        void SendToTill(object message)
+        {
+            StringWriter writer = new StringWriter();
+            new XmlSerializer(message.GetType()).Serialize(writer, message);
+            logFile.addEntry("To till: " + writer);
+            if (till != null) till.Send(writer.ToString());
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Text of a terminal fault: the text named Error + the error code, or named the code itself,
+        //else the code after the TransactionFailReason text
+        static string ErrorText(int nErrorCode)
+        {
+            string strCode = ((IntegrationValidationErrorCode)nErrorCode).ToString();
+            return LanguageTexts.GetByName("Error" + strCode) ?? LanguageTexts.GetByName(strCode)
+                ?? LanguageTexts.Get(LanguageIDs.TransactionFailReason) + " " + strCode;
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Callbacks from the terminal software
+        public void OnStatusChanged(int status)
+        {
+            BeginInvoke((Action)(() => ShowCoreStatus(status)));
+        }
+
+        public void OnTransactionManagerChanged(Manager transactionManager)
+        {
+            BeginInvoke((Action)(() => ShowTransactionManager(transactionManager)));
+        }
+
+        //A callback that the form does not act on is only logged
+        void LogCallback(string strCallback)
+        {
+            BeginInvoke((Action)(() => logFile.addEntry("Terminal event not acted on: " + strCallback)));
+        }
+
+        public void OnCardholderPaymentDeviceManagerChanged(Optomany.Terminal.Integration.CardholderPaymentDeviceManager.Manager cardholderPaymentDeviceManager)
+        {
+            LogCallback("OnCardholderPaymentDeviceManagerChanged");
+        }
+
+        public void OnCardholderPaymentDeviceChanged(Optomany.Terminal.Integration.CardholderPaymentDeviceManager.CardholderPaymentDevice cardholderPaymentDevice)
+        {
+            LogCallback("OnCardholderPaymentDeviceChanged");
+        }
+
+        public void OnRemainingLoggedOnIdleCountChanged(int count)
+        {
+            LogCallback("OnRemainingLoggedOnIdleCountChanged");
+        }
+
+        public void OnUpdateManagerChanged(Optomany.Terminal.Integration.UpdateManager.Manager updateManager)
+        {
+            LogCallback("OnUpdateManagerChanged");
+        }
+
+        public void OnDownloadManagerChanged(Optomany.Terminal.Integration.UpdateManager.DownloadManager downloadManager)
+        {
+            LogCallback("OnDownloadManagerChanged");
+        }
+
+        public void OnTransactionStorageManagerChanged(Optomany.Terminal.Integration.TransactionStorageManager.Manager transactionStorageManager)
+        {
+            LogCallback("OnTransactionStorageManagerChanged");
+        }
+
+        public void OnLogUploadManagerChanged(Optomany.Terminal.Integration.LogManager.Manager logUploadManager)
+        {
+            LogCallback("OnLogUploadManagerChanged");
+        }
+
+        public void OnReportManagerChanged(Optomany.Terminal.Integration.ReportManager.Manager reportManager)
+        {
+            LogCallback("OnReportManagerChanged");
+        }
+
+        public void OnPrognosticManagerChanged(Optomany.Terminal.Integration.PrognosticManager.Manager prognosticManager)
+        {
+            LogCallback("OnPrognosticManagerChanged");
+        }
+
+        public void OnUtilityStatusChanged(Optomany.Terminal.Integration.Utilities.UtilityStatus utilityStatus)
+        {
+            LogCallback("OnUtilityStatusChanged");
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

@@ -10,6 +10,37 @@ namespace RalraTix
         static Dictionary<LanguageIDs, string> texts = new Dictionary<LanguageIDs, string>()
         {
             { LanguageIDs.ExitMenuItem, "Exit" },
+            { LanguageIDs.EndpointNotFound, "Cannot reach the terminal software" },
+            { LanguageIDs.ErrorCoreNotAvailable, "The terminal software is not available" },
+            { LanguageIDs.TransactionFailReason, "Transaction failed:" },
+            { LanguageIDs.Authorised, "Authorised" },
+            { LanguageIDs.Declined, "Declined" },
+            { LanguageIDs.Void, "Void" },
+            { LanguageIDs.Canceled, "Cancelled" },
+            //Status reasons with a text of the same name; the others show Processing
+            { LanguageIDs.Processing, "Processing" },
+            { LanguageIDs.StartingTransaction, "Starting transaction" },
+            { LanguageIDs.WaitingForCard, "Insert, swipe or present card" },
+            { LanguageIDs.WaitingForCardRemoval, "Remove card" },
+            { LanguageIDs.WaitingForGratuityDecision, "Waiting for gratuity decision" },
+            { LanguageIDs.GratuityDecisionMade, "Gratuity decision made" },
+            //Terminal faults with a text named Error + the error code
+            { LanguageIDs.ErrorNoLogOnDetails, "No log on details" },
+            { LanguageIDs.ErrorNoDecisionDetails, "No decision details" },
+            { LanguageIDs.ErrorNoPaymentDetails, "No payment details" },
+            { LanguageIDs.ErrorPaymentCurrencyNotSameAsTransactionCurrency, "Payment currency is not the transaction currency" },
+            { LanguageIDs.ErrorCashbackNotAllowed, "Cashback not allowed" },
+            { LanguageIDs.ErrorTransactionAmountExceedsMaximumTransactionAmount, "Amount exceeds the maximum" },
+            { LanguageIDs.ErrorAuthorizationTypeNotSupportedInTerminalTypeEnvironmentOrNotAllowed, "Transaction type not allowed" },
+            { LanguageIDs.ErrorInternalProcessingError, "Internal processing error" },
+            { LanguageIDs.ErrorConfigurationDetailsInvalid, "Configuration details invalid" },
+            { LanguageIDs.ErrorLogOnCredentialsInvalid, "Log on credentials invalid" },
+            { LanguageIDs.ErrorInvalidMerchantDepartmentId, "Invalid merchant department" },
+            { LanguageIDs.ErrorServiceUnavailable, "Service unavailable" },
+            { LanguageIDs.ErrorInvalidPaymentProcessorId, "Invalid payment processor" },
+            { LanguageIDs.ErrorInvalidAmountDetails, "Invalid amount" },
+            { LanguageIDs.ErrorServiceCallParameterFormatError, "Request format error" },
+            { LanguageIDs.ErrorInvalidStoredTransactionSubmissionDetails, "Invalid stored transaction submission details" },
         };
 
         public static string Get(LanguageIDs id)

@@ -1739,4 +1739,53 @@ namespace RalraTix
         ApplyingUpdate = 5
     }
     #endregion
+
+    #region Messages
+    //------------------------------------------------------------------------------------------------------
+    //Messages between the till and the interface over the WebSocket, written and read with XmlSerializer
+
+    /// <summary>
+    /// A payment request from the till.
+    /// </summary>
+    public class TransactionRequest
+    {
+        public int Licence;
+        public int VersionID;
+        /// <summary>
+        /// Three-letter country code, such as GBR, which gives the currency.
+        /// </summary>
+        public string Country;
+        public AuthorizationType AuthorizationType;
+        public decimal Amount;
+        public decimal Cashback;
+        public string Reference;
+    }
+
+    /// <summary>
+    /// From the till: cancels the transaction in progress.
+    /// </summary>
+    public class CancelRequest
+    {
+    }
+
+    /// <summary>
+    /// To the till, for each change of the transaction.
+    /// </summary>
+    public class TransactionStatus
+    {
+        public TransactionManagerStatus TransactionManagerStatus;
+        public StatusReasonCode StatusReasonCode;
+        public string Text;
+    }
+
+    /// <summary>
+    /// To the till: ends each request. The amount is formatted in the transaction's currency.
+    /// </summary>
+    public class TransactionResult
+    {
+        public PaymentCompletionReason PaymentCompletionReason;
+        public string Amount;
+        public string Text;
+    }
+    #endregion
 }

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-using WebSocketSharp;
 using Xunit;
 
 namespace RalraTix.Tests
@@ -7,24 +5,18 @@ namespace RalraTix.Tests
     public class StartTests
     {
         [Fact]
-        public void StartOpensMenuStatusAndTillSocketAndExitEndsTheLog()
+        public void StartWithoutTerminalShowsEndpointNotFoundTakesTillAndExitEndsTheLog()
         {
-            Form1 form = new Form1();
-            form.Show();
-            Assert.Equal("Exit", form.MainMenuStrip.Items["exitMenuItem"].Text);
-            Assert.NotEmpty(form.Controls["labelStatus"].Text);
-
-            using (WebSocket till = new WebSocket("ws://localhost:8181/"))
+            using (RunningProgram program = new RunningProgram(false))
             {
-                till.Connect();
-                Assert.Equal(WebSocketState.Open, till.ReadyState);
-                UiHelpers.WaitFor(() => UiHelpers.ReadLog().Contains("Till connected"));
-            }
+                Assert.Equal("Exit", program.Form.MainMenuStrip.Items["exitMenuItem"].Text);
+                Assert.Equal(LanguageTexts.Get(LanguageIDs.EndpointNotFound), program.Status);
 
-            UiHelpers.Click(form, "exitMenuItem");
-            Assert.True(form.IsDisposed);
-            string[] lines = UiHelpers.ReadLog().TrimEnd().Split('\n');
-            Assert.EndsWith(" : Shutting down", lines[lines.Length - 1].TrimEnd());
+                UiHelpers.Click(program.Form, "exitMenuItem");
+                Assert.True(program.Form.IsDisposed);
+                string[] lines = UiHelpers.ReadLog().TrimEnd().Split('\n');
+                Assert.EndsWith(" : Shutting down", lines[lines.Length - 1].TrimEnd());
+            }
         }
     }
 }
