@@ -10,7 +10,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fleck2;
 using Optomany.Terminal.Integration;
+using Optomany.Terminal.Integration.LogManager;
 using Optomany.Terminal.Integration.TransactionManager;
+using Optomany.Terminal.Integration.TransactionStorageManager;
 using RalraTix.ValdavexPublishService;
 using RalraTix.ValdavexService;
 
@@ -21,7 +23,8 @@ namespace RalraTix
     public class Form1 : Form, IPublisherCallback
     {
         //The callback operations that the form acts on, subscribed to by name
-        static readonly string[] SubscribedEvents = { "OnStatusChanged", "OnTransactionManagerChanged" };
+        static readonly string[] SubscribedEvents = { "OnStatusChanged", "OnTransactionManagerChanged", "OnLogUploadManagerChanged",
+                                                     "OnTransactionStorageManagerChanged", "OnUpdateManagerChanged" };
 
         LogFile logFile;
         LicencePermissions licencePermissions;
@@ -39,6 +42,9 @@ namespace RalraTix
         Currency transactionCurrency;
 
         private MenuStrip menuStrip1;
+        private ToolStripMenuItem uploadLogsMenuItem;
+        private ToolStripMenuItem submitOfflineMenuItem;
+        private ToolStripMenuItem updateMenuItem;
         private ToolStripMenuItem exitMenuItem;
         private Label labelStatus;
         private IContainer components = null;
@@ -61,6 +67,7 @@ namespace RalraTix
             if (licencePermissions.HasExpired()) licencePermissions.UpdateFromInternet();
             currencies = new Currencies();
             formLogUploadOptions = new FormLogUploadOptions();
+            formLogUploadOptions.OnRequestLogUpload = formLogUploadOptions_OnRequestLogUpload;
 
             tillServer = new WebSocketServer("ws://localhost:8181");
             tillServer.Start(socket =>
@@ -185,7 +192,7 @@ namespace RalraTix
 
         //----------------------------------------------------------------------------------------------
         //Tell the till and the status label of each change of the transaction, and its result when complete
-        void ShowTransactionManager(Manager transactionManager)
+        void ShowTransactionManager(Optomany.Terminal.Integration.TransactionManager.Manager transactionManager)
         {
             TransactionStatus status = new TransactionStatus();
             status.TransactionManagerStatus = (TransactionManagerStatus)transactionManager.Status;
@@ -244,7 +251,7 @@ namespace RalraTix
             BeginInvoke((Action)(() => ShowCoreStatus(status)));
         }
 
-        public void OnTransactionManagerChanged(Manager transactionManager)
+        public void OnTransactionManagerChanged(Optomany.Terminal.Integration.TransactionManager.Manager transactionManager)
         {
             BeginInvoke((Action)(() => ShowTransactionManager(transactionManager)));
         }
@@ -272,7 +279,7 @@ namespace RalraTix
 
         public void OnUpdateManagerChanged(Optomany.Terminal.Integration.UpdateManager.Manager updateManager)
         {
-            LogCallback("OnUpdateManagerChanged");
+            BeginInvoke((Action)(() => labelStatus.Text = ((UpdateManagerStatus)updateManager.Status).ToString()));
         }
 
         public void OnDownloadManagerChanged(Optomany.Terminal.Integration.UpdateManager.DownloadManager downloadManager)
@@ -282,12 +289,12 @@ namespace RalraTix
 
         public void OnTransactionStorageManagerChanged(Optomany.Terminal.Integration.TransactionStorageManager.Manager transactionStorageManager)
         {
-            LogCallback("OnTransactionStorageManagerChanged");
+            BeginInvoke((Action)(() => labelStatus.Text = ((SubmissionStatus)transactionStorageManager.SubmissionStatus).ToString()));
         }
 
         public void OnLogUploadManagerChanged(Optomany.Terminal.Integration.LogManager.Manager logUploadManager)
         {
-            LogCallback("OnLogUploadManagerChanged");
+            BeginInvoke((Action)(() => ShowLogUploadManager(logUploadManager)));
         }
 
         public void OnReportManagerChanged(Optomany.Terminal.Integration.ReportManager.Manager reportManager)
@@ -310,6 +317,75 @@ namespace RalraTix
             Close();
         }
 
+        //----------------------------------------------------------------------------------------------
+        //Log upload: the one dialog is shown modeless, and hidden again by its Cancel button
+        private void uploadLogsMenuItem_Click(object sender, EventArgs e)
+        {
+            formLogUploadOptions.SetTexts(LanguageTexts.Get(LanguageIDs.UploadButton), LanguageTexts.Get(LanguageIDs.CancelButton),
+                LanguageTexts.Get(LanguageIDs.UploadHour), LanguageTexts.Get(LanguageIDs.UploadDay), LanguageTexts.Get(LanguageIDs.UploadTwoDay),
+                LanguageTexts.Get(LanguageIDs.UploadWeek), LanguageTexts.Get(LanguageIDs.UploadMessage));
+            formLogUploadOptions.UpdateProgress(0, "");
+            formLogUploadOptions.EnableButtons(true);
+            formLogUploadOptions.Show(this);
+        }
+
+        private void formLogUploadOptions_OnRequestLogUpload(object sender, LogUploadRequestArgs e)
+        {
+            formLogUploadOptions.EnableButtons(false);
+            try
+            {
+                integrationClient.StartUploadLogData(new LogUploadDetails() { FromDate = e.FromDate, ToDate = e.ToDate });
+            }
+            catch (FaultException<IntegrationRequestDataValidationError> fault)
+            {
+                formLogUploadOptions.UpdateProgress(0, ErrorText(fault.Detail.ErrorCode));
+                formLogUploadOptions.EnableButtons(true);
+            }
+        }
+
+        void ShowLogUploadManager(Optomany.Terminal.Integration.LogManager.Manager logUploadManager)
+        {
+            LogManagerStatus status = (LogManagerStatus)logUploadManager.Status;
+            string strText;
+            switch (status)
+            {
+                case LogManagerStatus.UploadingLogData: strText = LanguageTexts.Get(LanguageIDs.UploadProgress); break;
+                case LogManagerStatus.LogDataUploadComplete: strText = LanguageTexts.Get(LanguageIDs.UploadComplete); break;
+                case LogManagerStatus.LogDataUploadFailed: strText = LanguageTexts.Get(LanguageIDs.UploadFailed); break;
+                default: strText = LanguageTexts.GetByName(status.ToString()) ?? status.ToString(); break;
+            }
+            formLogUploadOptions.UpdateProgress(logUploadManager.PercentComplete, strText);
+            if (status == LogManagerStatus.LogDataUploadComplete || status == LogManagerStatus.LogDataUploadFailed) formLogUploadOptions.EnableButtons(true);
+        }
+
+        //----------------------------------------------------------------------------------------------
+        //Stored transaction submission and update check: their progress shows in the status label
+        private void submitOfflineMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                integrationClient.StartStoredTransactionSubmission(new StoredTransactionSubmissionDetails());
+            }
+            catch (Exception ex)
+            {
+                logFile.addEntry("Stored transaction submission failed: " + ex.Message);
+                labelStatus.Text = LanguageTexts.Get(LanguageIDs.ErrorSubmitting);
+            }
+        }
+
+        private void updateMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                integrationClient.CheckForUpdates();
+            }
+            catch (Exception ex)
+            {
+                logFile.addEntry("Update check failed: " + ex.Message);
+                labelStatus.Text = LanguageTexts.Get(LanguageIDs.ErrorCheckForUpdate);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -322,6 +398,9 @@ namespace RalraTix
         private void InitializeComponent()
         {
             this.menuStrip1 = new MenuStrip();
+            this.uploadLogsMenuItem = new ToolStripMenuItem();
+            this.submitOfflineMenuItem = new ToolStripMenuItem();
+            this.updateMenuItem = new ToolStripMenuItem();
             this.exitMenuItem = new ToolStripMenuItem();
             this.labelStatus = new Label();
             this.menuStrip1.SuspendLayout();
@@ -330,11 +409,32 @@ namespace RalraTix
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new ToolStripItem[] {
+            this.uploadLogsMenuItem,
+            this.submitOfflineMenuItem,
+            this.updateMenuItem,
             this.exitMenuItem});
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new Size(462, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // uploadLogsMenuItem
+            // 
+            this.uploadLogsMenuItem.Name = "uploadLogsMenuItem";
+            this.uploadLogsMenuItem.Text = LanguageTexts.Get(LanguageIDs.UploadLogsMenuItem);
+            this.uploadLogsMenuItem.Click += new EventHandler(this.uploadLogsMenuItem_Click);
+            // 
+            // submitOfflineMenuItem
+            // 
+            this.submitOfflineMenuItem.Name = "submitOfflineMenuItem";
+            this.submitOfflineMenuItem.Text = LanguageTexts.Get(LanguageIDs.SubmitOfflineMenuItem);
+            this.submitOfflineMenuItem.Click += new EventHandler(this.submitOfflineMenuItem_Click);
+            // 
+            // updateMenuItem
+            // 
+            this.updateMenuItem.Name = "updateMenuItem";
+            this.updateMenuItem.Text = LanguageTexts.Get(LanguageIDs.UpdateMenuItem);
+            this.updateMenuItem.Click += new EventHandler(this.updateMenuItem_Click);
             // 
             // exitMenuItem
             // 
