@@ -362,27 +362,25 @@ namespace RalraTix
         //Stored transaction submission and update check: their progress shows in the status label
         private void submitOfflineMenuItem_Click(object sender, EventArgs e)
         {
-            try
-            {
-                integrationClient.StartStoredTransactionSubmission(new StoredTransactionSubmissionDetails());
-            }
-            catch (Exception ex)
-            {
-                logFile.addEntry("Stored transaction submission failed: " + ex.Message);
-                labelStatus.Text = LanguageTexts.Get(LanguageIDs.ErrorSubmitting);
-            }
+            StartOnTerminal(() => integrationClient.StartStoredTransactionSubmission(new StoredTransactionSubmissionDetails()), LanguageIDs.ErrorSubmitting);
         }
 
         private void updateMenuItem_Click(object sender, EventArgs e)
         {
+            StartOnTerminal(() => integrationClient.CheckForUpdates(), LanguageIDs.ErrorCheckForUpdate);
+        }
+
+        //A failure shows its text in the status label
+        void StartOnTerminal(Action start, LanguageIDs errorTextID)
+        {
             try
             {
-                integrationClient.CheckForUpdates();
+                start();
             }
-            catch (Exception ex)
+            catch (Exception e)
             {
-                logFile.addEntry("Update check failed: " + ex.Message);
-                labelStatus.Text = LanguageTexts.Get(LanguageIDs.ErrorCheckForUpdate);
+                logFile.addEntry(LanguageTexts.Get(errorTextID) + ": " + e.Message);
+                labelStatus.Text = LanguageTexts.Get(errorTextID);
             }
         }
 
