@@ -341,6 +341,11 @@ namespace RalraTix
                 formLogUploadOptions.UpdateProgress(0, ErrorText(fault.Detail.ErrorCode));
                 formLogUploadOptions.EnableButtons(true);
             }
+            catch (Exception ex) when (ex is EndpointNotFoundException || ex is SocketException)   //SocketException under mono
+            {
+                formLogUploadOptions.UpdateProgress(0, LanguageTexts.Get(LanguageIDs.EndpointNotFound));
+                formLogUploadOptions.EnableButtons(true);
+            }
         }
 
         void ShowLogUploadManager(Optomany.Terminal.Integration.LogManager.Manager logUploadManager)

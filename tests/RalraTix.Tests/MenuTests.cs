@@ -86,7 +86,7 @@ namespace RalraTix.Tests
         }
 
         [Fact]
-        public void SubmissionAndUpdateWithoutTerminalShowTheirErrors()
+        public void SubmissionUpdateAndLogUploadWithoutTerminalShowTheirErrors()
         {
             using (RunningProgram program = new RunningProgram(false))
             {
@@ -94,6 +94,12 @@ namespace RalraTix.Tests
                 Assert.Equal("Error submitting stored transactions", program.Status);
                 UiHelpers.Click(program.Form, "updateMenuItem");
                 Assert.Equal("Error checking for updates", program.Status);
+
+                FormLogUploadOptions dialog = OpenLogUpload(program);
+                ((ComboBox)dialog.Controls["comboBoxLogPeriod"]).SelectedIndex = 2;
+                ((Button)dialog.Controls["buttonUpload"]).PerformClick();
+                Assert.Equal("Cannot reach the terminal software", dialog.Controls["labelStatus"].Text);
+                Assert.True(dialog.Controls["buttonUpload"].Enabled);
             }
         }
     }
