@@ -77,6 +77,10 @@ namespace RalraTix
                 case 3:
                     arg.FromDate = DateTime.UtcNow - TimeSpan.FromDays(7);
                     break;
+                default:
+                    // No period chosen (or text typed in): ask for one rather than request every log
+                    UpdateProgress(0, LanguageTexts.Get(LanguageIDs.InvalidLogUploadDetails));
+                    return;
             }
 
             // OnRequestLogUpload must be assigned before Upload is clicked.

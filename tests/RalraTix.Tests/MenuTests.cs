@@ -43,7 +43,10 @@ namespace RalraTix.Tests
             using (RunningProgram program = new RunningProgram())
             {
                 FormLogUploadOptions dialog = OpenLogUpload(program);
+                bool bRequested = false;
+                dialog.OnRequestLogUpload += (sender, e) => bRequested = true;
                 ((Button)dialog.Controls["buttonUpload"]).PerformClick();
+                Assert.False(bRequested);
                 Assert.Equal("Choose the period to upload", dialog.Controls["labelStatus"].Text);
                 Assert.True(dialog.Controls["buttonUpload"].Enabled);
                 Assert.True(dialog.Controls["buttonCancel"].Enabled);
