@@ -52,7 +52,7 @@ namespace RalraTix
 
     /// <summary>
     /// This enumeration indicates the type of engagement that the cardholder has with the card acceptor. It is used for all 
-    /// AaxeptOneEftApi_CardholderEngagementMethodType Valdavex values in messages. If the value is set to <b>CardholderPresent</b>,
+    /// ValdavexOneEftApi_CardholderEngagementMethodType Valdavex values in messages. If the value is set to <b>CardholderPresent</b>,
     /// the card acceptor is engaged and the Valdavex Terminal will provide all cardholder-facing interactions. To use any other 
     /// engagement method, PaymentManager.SuppliedCardProvider or ConsumerDeviceProvider must be used to supply the cardholders
     /// payment details. 
@@ -252,7 +252,7 @@ namespace RalraTix
         ConsumerDeviceCardholderVerification,
         /// <summary>
         /// With no explicit number this member takes the next value after
-        /// ConsumerDeviceCardholverVerification, which is 11. Inserting a member anywhere above it
+        /// ConsumerDeviceCardholderVerification, which is 11. Inserting a member anywhere above it
         /// shifts that value and every implicit value before it.
         /// </summary>
         EncipherPinOnlineAndSignature
